@@ -284,16 +284,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Шукає локалізований ресурс типу System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap deleteFiles {
-            get {
-                object obj = ResourceManager.GetObject("deleteFiles", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Шукає локалізований ресурс типу System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap dimgray {
             get {
                 object obj = ResourceManager.GetObject("dimgray", resourceCulture);

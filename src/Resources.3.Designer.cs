@@ -15,13 +15,6 @@ namespace tweakie9.Properties {
             }
         }
         
-        internal static global::System.Drawing.Bitmap Donate {
-            get {
-                object obj = ResourceManager.GetObject("Donate", resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
         internal static global::System.Drawing.Bitmap DonateButton {
             get {
                 object obj = ResourceManager.GetObject("DonateButton", resourceCulture);
@@ -99,13 +92,6 @@ namespace tweakie9.Properties {
             }
         }
         
-        internal static global::System.Drawing.Bitmap downButton {
-            get {
-                object obj = ResourceManager.GetObject("downButton", resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
         internal static global::System.Drawing.Bitmap downloadsIcon {
             get {
                 object obj = ResourceManager.GetObject("downloadsIcon", resourceCulture);
@@ -131,19 +117,6 @@ namespace tweakie9.Properties {
             get {
                 object obj = ResourceManager.GetObject("EnableButtonPressed", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static global::System.Drawing.Bitmap error {
-            get {
-                object obj = ResourceManager.GetObject("error", resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static string EULA1 {
-            get {
-                return ResourceManager.GetString("EULA1", resourceCulture);
             }
         }
         
@@ -206,13 +179,6 @@ namespace tweakie9.Properties {
         internal static global::System.Drawing.Bitmap gainsboro {
             get {
                 object obj = ResourceManager.GetObject("gainsboro", resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static global::System.Drawing.Bitmap gencontent {
-            get {
-                object obj = ResourceManager.GetObject("gencontent", resourceCulture);
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }

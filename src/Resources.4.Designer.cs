@@ -15,20 +15,6 @@ namespace tweakie9.Properties {
             }
         }
 
-        internal static global::System.Drawing.Bitmap good {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 771105995), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static global::System.Drawing.Bitmap good2 {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 101440795), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-
         internal static global::System.Drawing.Bitmap gray {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 1038181168), resourceCulture);
@@ -64,13 +50,6 @@ namespace tweakie9.Properties {
             }
         }
 
-        internal static global::System.Drawing.Bitmap homre {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 1492415694), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
         internal static global::System.Drawing.Bitmap homreDisabled {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 237074584), resourceCulture);
@@ -92,41 +71,6 @@ namespace tweakie9.Properties {
             }
         }
         
-        internal static byte[] iconres {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 2111822557), resourceCulture);
-                return ((byte[])(obj));
-            }
-        }
-
-        internal static global::System.Drawing.Bitmap ie9 {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 756861425), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static global::System.Drawing.Bitmap ie9banner {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 1503551863), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static global::System.Drawing.Bitmap ie9btn {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 134428764), resourceCulture);
-                return ((global::System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        internal static byte[] Imggen {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 1558698238), resourceCulture);
-                return ((byte[])(obj));
-            }
-        }
-
         internal static global::System.Drawing.Bitmap indianred {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 1753366483), resourceCulture);

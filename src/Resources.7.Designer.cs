@@ -21,16 +21,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap pined {
-            get {
-                object obj = ResourceManager.GetObject("pined", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap pink {
             get {
                 object obj = ResourceManager.GetObject("pink", resourceCulture);
@@ -194,16 +184,6 @@ namespace tweakie9.Properties {
         internal static System.Drawing.Bitmap RemoveButtonPressed {
             get {
                 object obj = ResourceManager.GetObject("RemoveButtonPressed", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        internal static System.Drawing.Bitmap restore {
-            get {
-                object obj = ResourceManager.GetObject("restore", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

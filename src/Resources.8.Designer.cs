@@ -234,16 +234,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap statement {
-            get {
-                object obj = ResourceManager.GetObject("", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap steelblue {
             get {
                 object obj = ResourceManager.GetObject("", resourceCulture);

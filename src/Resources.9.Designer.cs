@@ -54,29 +54,9 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap transparentShadow {
-            get {
-                object obj = ResourceManager.GetObject("transparentShadow", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap turquoise {
             get {
                 object obj = ResourceManager.GetObject("turquoise", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        internal static System.Drawing.Bitmap Twitter_icon {
-            get {
-                object obj = ResourceManager.GetObject("Twitter_icon", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -124,16 +104,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap unpined {
-            get {
-                object obj = ResourceManager.GetObject("unpined", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap Untitled2 {
             get {
                 object obj = ResourceManager.GetObject("Untitled2", resourceCulture);
@@ -167,16 +137,6 @@ namespace tweakie9.Properties {
         internal static System.Drawing.Bitmap upBtn_hover {
             get {
                 object obj = ResourceManager.GetObject("upBtn_hover", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        internal static System.Drawing.Bitmap upbutton {
-            get {
-                object obj = ResourceManager.GetObject("upbutton", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -14,16 +14,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap blueline {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 351713126), resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap BlueStop {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 1827631410), resourceCulture);
@@ -114,16 +104,6 @@ namespace tweakie9.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap Button1_Apply {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 337094999), resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
         internal static System.Drawing.Bitmap button1Disabled {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 30781154), resourceCulture);
@@ -147,16 +127,6 @@ namespace tweakie9.Properties {
         internal static System.Drawing.Bitmap button2 {
             get {
                 object obj = ResourceManager.GetObject(Module.f("", 959001490), resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        internal static System.Drawing.Bitmap Button2_Restore {
-            get {
-                object obj = ResourceManager.GetObject(Module.f("", 96469422), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
