@@ -3,9 +3,6 @@
 namespace tweakie9.Properties {
     
     
-    /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
-    /// </summary>
     internal partial class Resources {
         
         /// <summary>
